@@ -251,7 +251,7 @@ namespace FeiqFriends
             {
                 try
                 {
-                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox2.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox2.Text), 0x3e7, false))))
+                    if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox2.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox2.Text), 0x3e7, false))))
                     {
                         this.TextBox2.Text = "192";
                     }
@@ -279,7 +279,7 @@ namespace FeiqFriends
             {
                 try
                 {
-                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox3.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox3.Text), 0x3e7, false))))
+                    if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox3.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox3.Text), 0x3e7, false))))
                     {
                         this.TextBox3.Text = "168";
                     }
@@ -307,7 +307,7 @@ namespace FeiqFriends
             {
                 try
                 {
-                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox4.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox4.Text), 0x3e7, false))))
+                    if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox4.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox4.Text), 0x3e7, false))))
                     {
                         this.TextBox4.Text = "1";
                     }
@@ -348,7 +348,7 @@ namespace FeiqFriends
             {
                 try
                 {
-                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox6.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox6.Text), 0x3e7, false))))
+                    if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox6.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox6.Text), 0x3e7, false))))
                     {
                         this.TextBox6.Text = "192";
                     }
@@ -376,7 +376,7 @@ namespace FeiqFriends
             {
                 try
                 {
-                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox7.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox7.Text), 0x3e7, false))))
+                    if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox7.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox7.Text), 0x3e7, false))))
                     {
                         this.TextBox7.Text = "168";
                     }
@@ -404,7 +404,7 @@ namespace FeiqFriends
             {
                 try
                 {
-                    if (Conversions.ToBoolean(Operators.AndObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox8.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox8.Text), 0x3e7, false))))
+                    if (Conversions.ToBoolean(Operators.OrObject(Operators.CompareObjectLess(Conversion.Int(this.TextBox8.Text), 0, false), Operators.CompareObjectGreater(Conversion.Int(this.TextBox8.Text), 0x3e7, false))))
                     {
                         this.TextBox8.Text = "254";
                     }

@@ -161,6 +161,8 @@ namespace FeiqFriends.Tests
                 Assert.Equal("254", form.TextBox8.Text);
                 form.TextBox3.Text = "x";
                 Assert.Equal("168", form.TextBox3.Text);
+                form.TextBox6.Text = "5-";
+                Assert.Equal("192", form.TextBox6.Text);
             }
         }
     }
