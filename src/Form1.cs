@@ -196,23 +196,23 @@ namespace FeiqFriends
                 {
                     if (processesByName.Length > 0)
                     {
-                        processesByName[0].Kill();
                         this.TextBox1.Text = Strings.Left(processesByName[0].MainModule.FileName, Strings.Len(processesByName[0].MainModule.FileName) - 11);
+                        processesByName[0].Kill();
                     }
                     if (processArray2.Length > 0)
                     {
-                        processArray2[0].Kill();
                         this.TextBox1.Text = Strings.Left(processArray2[0].MainModule.FileName, Strings.Len(processArray2[0].MainModule.FileName) - 8);
+                        processArray2[0].Kill();
                     }
                     if (processArray3.Length > 0)
                     {
-                        processArray3[0].Kill();
                         this.TextBox1.Text = Strings.Left(processArray3[0].MainModule.FileName, Strings.Len(processArray3[0].MainModule.FileName) - 7);
+                        processArray3[0].Kill();
                     }
                     if (processArray4.Length > 0)
                     {
-                        processArray4[0].Kill();
                         this.TextBox1.Text = Strings.Left(processArray4[0].MainModule.FileName, Strings.Len(processArray4[0].MainModule.FileName) - 10);
+                        processArray4[0].Kill();
                     }
                 }
                 else

@@ -3,6 +3,7 @@ namespace FeiqFriends.Tests
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.Diagnostics;
     using System.IO;
     using System.Linq;
     using System.Reflection;
@@ -80,6 +81,20 @@ namespace FeiqFriends.Tests
                 Assert.Equal(new System.Drawing.Size(420, 54), form.PictureBox1.BackgroundImage.Size);
                 // Form1.resx holds a 32x32 icon; Mono's default form icon is 16x16.
                 Assert.Equal(32, form.Icon.Width);
+            }
+        }
+
+        [Fact]
+        public void LoadEndsTheRunningMessengerAndFillsInItsFolder()
+        {
+            string exe = Path.Combine(this.folder, "飞秋.exe");
+            File.Copy("/bin/sleep", exe);
+            using (Process messenger = Process.Start(exe, "60"))
+            using (Form1 form = this.Open())
+            {
+                Assert.Equal(new[] { "检测到飞秋程序正在运行,单击确定立即关闭飞秋或取消本次操作" }, this.messages);
+                Assert.True(messenger.WaitForExit(5000));
+                Assert.Equal(this.folder, form.TextBox1.Text);
             }
         }
 
