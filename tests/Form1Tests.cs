@@ -12,7 +12,6 @@ namespace FeiqFriends.Tests
 
     public class Form1Tests : IDisposable
     {
-        private const string Caption = "飞秋好友助手";
         private readonly List<string> messages = new List<string>();
         private readonly Timer closer = new Timer { Interval = 50 };
         private readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -53,8 +52,12 @@ namespace FeiqFriends.Tests
             return form;
         }
 
-        private string Execute(Form1 form)
+        private string Execute(Form1 form, string installFolder, bool add, bool restore, bool clearPassword)
         {
+            form.TextBox1.Text = installFolder;
+            form.CheckBox1.Checked = add;
+            form.CheckBox2.Checked = restore;
+            form.CheckBox3.Checked = clearPassword;
             try
             {
                 form.Button3.PerformClick();
@@ -102,15 +105,13 @@ namespace FeiqFriends.Tests
         public void AddWritesTheRangesAndSetsTheSignature()
         {
             Form1 form = this.Open();
-            form.TextBox1.Text = this.folder;
             form.TextBox2.Text = "10";
             form.TextBox3.Text = "0";
             form.TextBox4.Text = "1";
             form.TextBox6.Text = "10";
             form.TextBox7.Text = "0";
             form.TextBox8.Text = "3";
-            form.CheckBox3.Checked = false;
-            string cfg = this.Execute(form);
+            string cfg = this.Execute(form, this.folder, true, false, false);
             Assert.Equal(new[] { "恭喜,操作完毕!请重启飞秋" }, this.messages);
             Assert.Contains("<BROADCAST_STR>\n<N_0>10.0.1.1 - 10.0.1.254</N_0>\n<N_1>10.0.2.1 - 10.0.2.254</N_1>\n<N_2>10.0.3.1 - 10.0.3.254</N_2>\n</BROADCAST_STR>\n<RUBBISH_STR>", cfg);
             Assert.Contains("<PersonSign></PersonSign>", cfg);
@@ -120,16 +121,8 @@ namespace FeiqFriends.Tests
         [Fact]
         public void RestorePutsTheEmptyListBack()
         {
-            Form1 form = this.Open();
-            form.TextBox1.Text = this.folder;
-            form.CheckBox3.Checked = false;
-            Assert.Contains("<N_0>", this.Execute(form));
-            form = this.Open();
-            form.TextBox1.Text = this.folder;
-            form.CheckBox1.Checked = false;
-            form.CheckBox2.Checked = true;
-            form.CheckBox3.Checked = false;
-            string cfg = this.Execute(form);
+            Assert.Contains("<N_0>", this.Execute(this.Open(), this.folder, true, false, false));
+            string cfg = this.Execute(this.Open(), this.folder, false, true, false);
             Assert.Contains("<BROADCAST_STR/>\n<RUBBISH_STR>", cfg);
             Assert.DoesNotContain("N_0", cfg);
         }
@@ -137,10 +130,7 @@ namespace FeiqFriends.Tests
         [Fact]
         public void ClearPasswordEmptiesFileSharePwd()
         {
-            Form1 form = this.Open();
-            form.TextBox1.Text = this.folder;
-            form.CheckBox1.Checked = false;
-            string cfg = this.Execute(form);
+            string cfg = this.Execute(this.Open(), this.folder, false, false, true);
             Assert.Contains("<FileSharePwd></FileSharePwd>", cfg);
             Assert.Contains("<BROADCAST_STR/>", cfg);
         }
@@ -148,15 +138,9 @@ namespace FeiqFriends.Tests
         [Fact]
         public void ErrorsLeaveTheFileUnchanged()
         {
-            this.Execute(this.Open());
-            Form1 form = this.Open();
-            form.TextBox1.Text = this.folder;
-            form.CheckBox1.Checked = false;
-            form.CheckBox3.Checked = false;
-            this.Execute(form);
-            form = this.Open();
-            form.TextBox1.Text = Path.Combine(this.folder, "empty");
-            Assert.Equal(this.stub, this.Execute(form));
+            this.Execute(this.Open(), "", true, false, true);
+            this.Execute(this.Open(), this.folder, false, false, false);
+            Assert.Equal(this.stub, this.Execute(this.Open(), Path.Combine(this.folder, "empty"), true, false, true));
             Assert.Equal(new[] { "您还没有选择飞秋安装目录,请重新选择", "您还没有选择任何操作,请重新选择", "安装路径不正确,无法执行操作!" }, this.messages);
         }
 
