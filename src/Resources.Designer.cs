@@ -2,7 +2,6 @@ namespace FeiqFriends.My.Resources
 {
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
-    using System;
     using System.Drawing;
     using System.Resources;
     using System.Runtime.CompilerServices;
